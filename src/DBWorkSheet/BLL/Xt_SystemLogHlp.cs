@@ -7,9 +7,7 @@ using SQLHelper;
 
 namespace BLL
 {
-	using gregn6Lib;
 	using Pub_Class;
-	using Pub_Control;
 
 	//BLL业务逻辑层
 	internal class ClsXt_SystemLogHlp : IDisposable

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 
 using SQLHelper;
 using Pub_Class;
-using DBUtility;
 
 
 namespace BLL
