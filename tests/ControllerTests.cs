@@ -26,25 +26,25 @@ namespace Tests
         [Fact]
         public void StepBackReturnVoidDeleteAndPagingActOnTheSheet()
         {
-            ClsPub.CurUserName = "经理甲";
+            ClsPub.CurUserName = "tian'e";
             string sInfo = "";
-            Sheet.Exec("Delete from Xt_CheckExtend Where HBillNo like 'zzNAV%'");
-            long lID = Add("zzNAV1").omodel.HItemID;
-            Add("zzNAV2");
-            Add("zzNAV3");
+            Sheet.Exec("Delete from Xt_CheckExtend Where HBillNo like 'zzz''NAV%'");
+            long lID = Add("zzz'NAV1").omodel.HItemID;
+            Add("zzz'NAV2");
+            Add("zzz'NAV3");
 
             ClsXt_CheckExtend_Ctl oBill = new ClsXt_CheckExtend_Ctl();
-            Assert.True(oBill.GetPrevousBill(ref sInfo, "zzNAV2"));
-            Assert.Equal("zzNAV1", oBill.omodel.HBillNo);
-            Assert.True(oBill.GetNextBill(ref sInfo, "zzNAV2"));
-            Assert.Equal("zzNAV3", oBill.omodel.HBillNo);
-            Assert.False(oBill.GetNextBill(ref sInfo, "zzNAV3"));
+            Assert.True(oBill.GetPrevousBill(ref sInfo, "zzz'NAV2"));
+            Assert.Equal("zzz'NAV1", oBill.omodel.HBillNo);
+            Assert.True(oBill.GetNextBill(ref sInfo, "zzz'NAV2"));
+            Assert.Equal("zzz'NAV3", oBill.omodel.HBillNo);
+            Assert.False(oBill.GetNextBill(ref sInfo, "zzz'NAV3"));
             Assert.True(oBill.GetLastBill(ref sInfo));
-            Assert.Equal("zzNAV3", oBill.omodel.HBillNo);
+            Assert.Equal("zzz'NAV3", oBill.omodel.HBillNo);
 
             Sheet.Exec("Update Xt_CheckExtend set HStatus=99 Where HItemID=" + lID);
             string sRemark = "";
-            Assert.False(oBill.CheckBill("zzNAV1", DateTime.Today, "", "", ref sRemark));
+            Assert.False(oBill.CheckBill("zzz'NAV1", DateTime.Today, "", "", ref sRemark));
             Assert.Equal("单据状态(99)不能审核!", sRemark);
             Assert.True(oBill.AbandonCheck(lID, ref sInfo));
             Assert.Equal("8", Value(lID, "HStatus"));
@@ -54,19 +54,19 @@ namespace Tests
             Assert.True(oBill.AbandonCheck(lID, ref sInfo));
             Assert.Equal("2", Value(lID, "HStatus"));
 
-            Assert.True(oBill.CloseBill("zzNAV1", ref sInfo));
-            Assert.Equal("经理甲", Value(lID, "HBacker"));
+            Assert.True(oBill.CloseBill("zzz'NAV1", ref sInfo));
+            Assert.Equal("tian'e", Value(lID, "HBacker"));
             Assert.True(oBill.CancelClose(lID, ref sInfo));
             Assert.Equal("", Value(lID, "HBacker") + Value(lID, "HBackDate"));
 
             Assert.True(oBill.Cancelltion(lID, ref sInfo));
-            Assert.Equal("经理甲", Value(lID, "HDeleteMan"));
+            Assert.Equal("tian'e", Value(lID, "HDeleteMan"));
             Assert.Equal(Sheet.ServerDate(), Convert.ToDateTime(Sheet.Query("Select HDeleteDate from Xt_CheckExtend Where HItemID=" + lID).Rows[0][0]).ToString("yyyy-MM-dd"));
             Assert.True(oBill.AbandonCancelltion(lID, ref sInfo));
             Assert.Equal("", Value(lID, "HDeleteMan") + Value(lID, "HDeleteDate"));
 
             Assert.True(oBill.DeleteBill(lID, ref sInfo));
-            Assert.False(oBill.ShowBill("zzNAV1", ref sInfo));
+            Assert.False(oBill.ShowBill("zzz'NAV1", ref sInfo));
             Assert.Equal("单据不存在!", sInfo);
         }
     }

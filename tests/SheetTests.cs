@@ -37,6 +37,11 @@ namespace Tests
             Assert.True(Sheet.Enabled(oFrm, "bc"));
             Assert.False(Sheet.Enabled(oFrm, "sh"));
             oFrm.Close();
+
+            Sheet.Exec("Insert into Gy_Customer (HNumber,HName) values ('" + sCus + "''A','华东机电')");
+            oFrm = Sheet.Open("张三", sOrder, sCus + "'A", "2026-12-31");
+            Assert.Equal("华东机电", Sheet.Text(oFrm, "txtHCusName"));
+            oFrm.Close();
         }
 
         [Fact]
@@ -80,6 +85,15 @@ namespace Tests
             oFrm.Close();
             oAgain.Close();
             oOther.Close();
+
+            oFrm = Sheet.Open("tian'e", sOrder + "'A", sCus, "2026-12-31");
+            Sheet.Set(oFrm, "txtHRequestNote", "按'特价'执行");
+            Assert.Equal(new[] { "单据存盘完毕!单据号:" + sOrder + "'A" }, Sheet.Click(oFrm, "bc"));
+            oFrm.Close();
+            oAgain = Sheet.Open("王五", sOrder + "'A");
+            Assert.Equal("tian'e", Sheet.Text(oAgain, "txtHRequester"));
+            Assert.Equal("按'特价'执行", Sheet.Text(oAgain, "txtHRequestNote"));
+            oAgain.Close();
         }
 
         //One step of the review: the user opens the sheet, fills the step's boxes and clicks 审核
@@ -108,12 +122,12 @@ namespace Tests
             Assert.Equal(new[] { "限价条件没有选择！" }, Sheet.Click(oFrm, "sh"));
             Assert.Equal("", Sheet.Query("Select HManager from Xt_CheckExtend Where HBillNo='" + sOrder + "'").Rows[0][0].ToString());
             Sheet.Set(oFrm, "cmbHCheckItem", "符合限价规定、含佣金和工程项目");
-            Sheet.Set(oFrm, "txtHManagerNote", "客户要求明确");
+            Sheet.Set(oFrm, "txtHManagerNote", "客户要求明确,按'特价'执行");
             Assert.Equal(new[] { "营销部经理审核完毕!" }, Sheet.Click(oFrm, "sh"));
             Assert.Equal("经理甲", Sheet.Text(oFrm, "txtHManager"));
             oFrm.Close();
 
-            Approve("总经理乙", "txtHFstManagerNote", "同意", "总经理审批完毕!", "txtHFstManager", "txtHFstManagerDate");
+            Approve("tian'e", "txtHFstManagerNote", "同意", "总经理审批完毕!", "txtHFstManager", "txtHFstManagerDate");
             Approve("生管员丙", "dtpHProdCheckDate", "2027-01-15", "生管员交期已给出!", "txtHProdMan", "txtHProdManDate");
             Approve("业务员丁", "dtpHLstRequesterCheckDate", "2027-01-20", "销售部反馈完毕!", "txtHLstRequester", "txtHLstRequesterDate");
             Approve("生管员丙", "dtpHLstCommDate", "2027-01-25", "最终交期已确定!", "txtHProdManSign", "txtHProdManSignDate");
@@ -124,7 +138,7 @@ namespace Tests
             oFrm = Sheet.Open("经理甲", sOrder);
             Assert.Equal(new[] { "单据已经终审！" }, Sheet.Click(oFrm, "sh"));
             Assert.Equal("符合限价规定、含佣金和工程项目", Sheet.Text(oFrm, "cmbHCheckItem"));
-            Assert.Equal("客户要求明确", Sheet.Text(oFrm, "txtHManagerNote"));
+            Assert.Equal("客户要求明确,按'特价'执行", Sheet.Text(oFrm, "txtHManagerNote"));
             Assert.Equal("同意", Sheet.Text(oFrm, "txtHFstManagerNote"));
             Assert.Equal("同意盖章", Sheet.Text(oFrm, "txtHLstManagerNote"));
             Assert.Equal(new DateTime(2027, 1, 15), Sheet.Field<DateTimePicker>(oFrm, "dtpHProdCheckDate").Value.Date);
@@ -139,18 +153,18 @@ namespace Tests
         public void ReturningRecordsWhoAndWhenAndLocksTheSheet()
         {
             Apply("业务员丁").Close();
-            Xt_CheckExtend oFrm = Sheet.Open("经理甲", sOrder);
+            Xt_CheckExtend oFrm = Sheet.Open("tian'e", sOrder);
             Assert.Empty(Sheet.Click(oFrm, "gb"));
-            Assert.Equal("经理甲", Sheet.Text(oFrm, "txtHCloseMan"));
+            Assert.Equal("tian'e", Sheet.Text(oFrm, "txtHCloseMan"));
             Assert.False(Sheet.Enabled(oFrm, "sh"));
             oFrm.Close();
 
             DataRow oRow = Sheet.Query("Select * from Xt_CheckExtend Where HBillNo='" + sOrder + "'").Rows[0];
-            Assert.Equal("经理甲", oRow["HBacker"]);
+            Assert.Equal("tian'e", oRow["HBacker"]);
             Assert.Equal(Sheet.ServerDate(), Convert.ToDateTime(oRow["HBackDate"]).ToString("yyyy-MM-dd"));
 
             oFrm = Sheet.Open("王五", sOrder);
-            Assert.Equal("经理甲", Sheet.Text(oFrm, "txtHCloseMan"));
+            Assert.Equal("tian'e", Sheet.Text(oFrm, "txtHCloseMan"));
             Assert.Equal(DateTime.Parse(Sheet.ServerDate()).ToShortDateString(), Sheet.Text(oFrm, "txtHCloseDate"));
             Assert.NotNull(Sheet.Field<PictureBox>(oFrm, "pic1").Image);
             Assert.False(Sheet.Enabled(oFrm, "bc"));

@@ -21,7 +21,7 @@ namespace DAL
         //根据客户编码获取记录
         public bool GetInfoByNumber(string sNumber)
         {
-            DataSet ds = oCn.RunProcReturn("Select * from Gy_Customer Where HNumber='" + sNumber + "'", "Gy_Customer", ref ClsPub.sExeReturnInfo);
+            DataSet ds = oCn.RunProcReturn("Select * from Gy_Customer Where HNumber=@p0", "Gy_Customer", ref ClsPub.sExeReturnInfo, sNumber);
             if (ds == null || ds.Tables[0].Rows.Count == 0) return false;
             omodel = new ClsA3_Customer_Model();
             omodel.HNumber = ds.Tables[0].Rows[0]["HNumber"].ToString().Trim();

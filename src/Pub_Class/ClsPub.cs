@@ -51,10 +51,10 @@ namespace Pub_Class
         public static bool Security_Log(string sRightName, int iType, bool bShowMsg, string sUserName)
         {
             ClsCN oCN = new ClsCN();
-            DataSet ds = oCN.RunProcReturn("Select * from Xt_UserRight Where HUser='" + sUserName + "' and HRight='" + sRightName + "'", "Xt_UserRight", ref sExeReturnInfo);
+            DataSet ds = oCN.RunProcReturn("Select * from Xt_UserRight Where HUser=@p0 and HRight=@p1", "Xt_UserRight", ref sExeReturnInfo, sUserName, sRightName);
             bool bRight = ds != null && ds.Tables[0].Rows.Count > 0;
-            oCN.RunProc("Insert into Xt_SystemLog (GeginDate,Userid,WorkstationName,WorkList,SystemName,NetuserName,State) values (CURRENT_TIMESTAMP,'"
-                + sUserName + "','" + Environment.MachineName + "','" + sRightName + "','" + Environment.OSVersion + "','" + Environment.UserName + "','" + (bRight ? "允许" : "拒绝") + "')", ref sExeReturnInfo);
+            oCN.RunProc("Insert into Xt_SystemLog (GeginDate,Userid,WorkstationName,WorkList,SystemName,NetuserName,State) values (CURRENT_TIMESTAMP,@p0,@p1,@p2,@p3,@p4,@p5)", ref sExeReturnInfo,
+                sUserName, Environment.MachineName, sRightName, Environment.OSVersion.ToString(), Environment.UserName, bRight ? "允许" : "拒绝");
             if (!bRight && bShowMsg)
             {
                 MessageBox.Show("您没有[" + sRightName + "]的权限!", "提示");

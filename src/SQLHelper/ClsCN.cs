@@ -17,8 +17,20 @@ namespace SQLHelper
             return oConn;
         }
 
+        //SQL中的@p0,@p1...依次取oValues的值
+        private void AddParams(DbCommand oCmd, object[] oValues)
+        {
+            for (int i = 0; i < oValues.Length; i++)
+            {
+                DbParameter oPara = oCmd.CreateParameter();
+                oPara.ParameterName = "@p" + i;
+                oPara.Value = oValues[i];
+                oCmd.Parameters.Add(oPara);
+            }
+        }
+
         //执行查询,返回数据集(表名为sTableName);失败返回null,原因在sReturn
-        public DataSet RunProcReturn(string sSQL, string sTableName, ref string sReturn)
+        public DataSet RunProcReturn(string sSQL, string sTableName, ref string sReturn, params object[] oValues)
         {
             try
             {
@@ -27,6 +39,7 @@ namespace SQLHelper
                 {
                     DbCommand oCmd = oConn.CreateCommand();
                     oCmd.CommandText = sSQL;
+                    AddParams(oCmd, oValues);
                     DbDataAdapter oAdapter = oFactory.CreateDataAdapter();
                     oAdapter.SelectCommand = oCmd;
                     DataSet ds = new DataSet();
@@ -42,7 +55,7 @@ namespace SQLHelper
         }
 
         //执行语句;失败返回false,原因在sReturn
-        public bool RunProc(string sSQL, ref string sReturn)
+        public bool RunProc(string sSQL, ref string sReturn, params object[] oValues)
         {
             try
             {
@@ -52,6 +65,7 @@ namespace SQLHelper
                     oConn.Open();
                     DbCommand oCmd = oConn.CreateCommand();
                     oCmd.CommandText = sSQL;
+                    AddParams(oCmd, oValues);
                     oCmd.ExecuteNonQuery();
                     return true;
                 }

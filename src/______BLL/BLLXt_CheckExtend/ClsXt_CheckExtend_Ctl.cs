@@ -30,9 +30,9 @@ namespace BLL
         //新增单据,再从数据库读回(取得HItemID)
         public bool AddBill(ref string sReturn)
         {
-            if (!oCN.RunProc("Insert into Xt_CheckExtend (HBillNo,HStatus,HCusNumber,HSelType,HCommDate,HType,HTypeNote,HRequester,HRequestDate,HRequestNote) values ('"
-                + omodel.HBillNo + "'," + omodel.HStatus + ",'" + omodel.HCusNumber + "','" + omodel.HSelType + "'," + sDate(omodel.HCommDate) + ",'"
-                + omodel.HType + "','" + omodel.HTypeNote + "','" + omodel.HRequester + "'," + sDate(omodel.HRequestDate) + ",'" + omodel.HRequestNote + "')", ref sReturn))
+            if (!oCN.RunProc("Insert into Xt_CheckExtend (HBillNo,HStatus,HCusNumber,HSelType,HCommDate,HType,HTypeNote,HRequester,HRequestDate,HRequestNote) values (@p0,"
+                + omodel.HStatus + ",@p1,@p2," + sDate(omodel.HCommDate) + ",@p3,@p4,@p5," + sDate(omodel.HRequestDate) + ",@p6)", ref sReturn,
+                omodel.HBillNo, omodel.HCusNumber, omodel.HSelType, omodel.HType, omodel.HTypeNote, omodel.HRequester, omodel.HRequestNote))
             {
                 return false;
             }
@@ -42,13 +42,13 @@ namespace BLL
         //根据单据号显示单据
         public bool ShowBill(string sBillNo, ref string sReturn)
         {
-            return GetBill("HBillNo='" + sBillNo + "'", ref sReturn);
+            return GetBill("HBillNo=@p0", ref sReturn, sBillNo);
         }
 
-        //根据条件读取单据到实体
-        private bool GetBill(string sWhere, ref string sReturn)
+        //根据条件读取单据到实体(条件中的@p0...取oValues)
+        private bool GetBill(string sWhere, ref string sReturn, params object[] oValues)
         {
-            DataSet ds = oCN.RunProcReturn("Select * from Xt_CheckExtend Where " + sWhere, "Xt_CheckExtend", ref sReturn);
+            DataSet ds = oCN.RunProcReturn("Select * from Xt_CheckExtend Where " + sWhere, "Xt_CheckExtend", ref sReturn, oValues);
             if (ds == null) return false;
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -100,25 +100,25 @@ namespace BLL
         public bool CheckBill(string sBillNo, DateTime NewDate, string CheckItem, string Note, ref string Remark)
         {
             if (!ShowBill(sBillNo, ref Remark)) return false;
-            string sUser = "'" + ClsPub.CurUserName + "'";
+            string sUser = "@p0";     //当前用户,备注@p1,符合条件@p2
             string sToday = sDate(ClsPub.GetServerDate(-1));
             string sSet;
             switch (omodel.HStatus)
             {
                 case 2:
-                    sSet = "HManager=" + sUser + ",HManagerDate=" + sToday + ",HManagerNote='" + Note + "',HCheckItem='" + CheckItem + "',HStatus=3";
+                    sSet = "HManager=" + sUser + ",HManagerDate=" + sToday + ",HManagerNote=@p1,HCheckItem=@p2,HStatus=3";
                     Remark = "营销部经理审核完毕!";
                     break;
                 case 3:
-                    sSet = "HFstManager=" + sUser + ",HFstManagerDate=" + sToday + ",HFstManagerNote='" + Note + "',HStatus=4";
+                    sSet = "HFstManager=" + sUser + ",HFstManagerDate=" + sToday + ",HFstManagerNote=@p1,HStatus=4";
                     Remark = "总经理审批完毕!";
                     break;
                 case 4:
-                    sSet = "HProdMan=" + sUser + ",HProdManDate=" + sToday + ",HProdManNote='" + Note + "',HProdCheckDate=" + sDate(NewDate) + ",HStatus=5";
+                    sSet = "HProdMan=" + sUser + ",HProdManDate=" + sToday + ",HProdManNote=@p1,HProdCheckDate=" + sDate(NewDate) + ",HStatus=5";
                     Remark = "生管员交期已给出!";
                     break;
                 case 5:
-                    sSet = "HLstRequester=" + sUser + ",HLstRequesterDate=" + sToday + ",HLstRequesterNote='" + Note + "',HLstRequesterCheckDate=" + sDate(NewDate) + ",HStatus=6";
+                    sSet = "HLstRequester=" + sUser + ",HLstRequesterDate=" + sToday + ",HLstRequesterNote=@p1,HLstRequesterCheckDate=" + sDate(NewDate) + ",HStatus=6";
                     Remark = "销售部反馈完毕!";
                     break;
                 case 6:
@@ -130,14 +130,14 @@ namespace BLL
                     Remark = "业务员已盖章!";
                     break;
                 case 8:
-                    sSet = "HLstManager=" + sUser + ",HLstManagerDate=" + sToday + ",HLstManagerNote='" + Note + "',HStatus=99";
+                    sSet = "HLstManager=" + sUser + ",HLstManagerDate=" + sToday + ",HLstManagerNote=@p1,HStatus=99";
                     Remark = "总经理审核完毕,单据已终审!";
                     break;
                 default:
                     Remark = "单据状态(" + omodel.HStatus + ")不能审核!";
                     return false;
             }
-            return oCN.RunProc("Update Xt_CheckExtend set " + sSet + " Where HItemID=" + omodel.HItemID, ref Remark);
+            return oCN.RunProc("Update Xt_CheckExtend set " + sSet + " Where HItemID=" + omodel.HItemID, ref Remark, ClsPub.CurUserName, Note, CheckItem);
         }
 
         //反审:退回上一步(终审99退回8,最低为2)
@@ -149,7 +149,7 @@ namespace BLL
         //退回(关闭)
         public bool CloseBill(string sBillNo, ref string sReturn)
         {
-            return oCN.RunProc("Update Xt_CheckExtend set HBacker='" + ClsPub.CurUserName + "',HBackDate=" + sDate(ClsPub.GetServerDate(-1)) + " Where HBillNo='" + sBillNo + "'", ref sReturn);
+            return oCN.RunProc("Update Xt_CheckExtend set HBacker=@p0,HBackDate=" + sDate(ClsPub.GetServerDate(-1)) + " Where HBillNo=@p1", ref sReturn, ClsPub.CurUserName, sBillNo);
         }
 
         //恢复(取消退回)
@@ -161,7 +161,7 @@ namespace BLL
         //作废
         public bool Cancelltion(long lID, ref string sReturn)
         {
-            return oCN.RunProc("Update Xt_CheckExtend set HDeleteMan='" + ClsPub.CurUserName + "',HDeleteDate=" + sDate(ClsPub.GetServerDate(-1)) + " Where HItemID=" + lID, ref sReturn);
+            return oCN.RunProc("Update Xt_CheckExtend set HDeleteMan=@p0,HDeleteDate=" + sDate(ClsPub.GetServerDate(-1)) + " Where HItemID=" + lID, ref sReturn, ClsPub.CurUserName);
         }
 
         //取消作废
@@ -179,13 +179,13 @@ namespace BLL
         //上张
         public bool GetPrevousBill(ref string sReturn, string sBillNo)
         {
-            return GetBill("HBillNo=(Select max(HBillNo) from Xt_CheckExtend Where HBillNo<'" + sBillNo + "')", ref sReturn);
+            return GetBill("HBillNo=(Select max(HBillNo) from Xt_CheckExtend Where HBillNo<@p0)", ref sReturn, sBillNo);
         }
 
         //下张
         public bool GetNextBill(ref string sReturn, string sBillNo)
         {
-            return GetBill("HBillNo=(Select min(HBillNo) from Xt_CheckExtend Where HBillNo>'" + sBillNo + "')", ref sReturn);
+            return GetBill("HBillNo=(Select min(HBillNo) from Xt_CheckExtend Where HBillNo>@p0)", ref sReturn, sBillNo);
         }
 
         //末张
