@@ -10,6 +10,11 @@ namespace BLL
         [STAThread]
         static void Main(string[] args)
         {
+            if (args.Length < 2)
+            {
+                MessageBox.Show("参数: 用户 订单编号 [客户编码 交货期]", "提示");
+                return;
+            }
             Application.Run(OpenSheet(args));
         }
 

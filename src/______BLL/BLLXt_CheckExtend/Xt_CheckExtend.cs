@@ -140,6 +140,8 @@ namespace BLL
             p.Width = 1;
             g.DrawLine(p, new Point(txtHCloseMan.Left, txtHCloseMan.Top + txtHCloseMan.Height), new Point(txtHCloseMan.Left + txtHCloseMan.Width, txtHCloseMan.Top + txtHCloseMan.Height));
             g.DrawLine(p, new Point(txtHCloseDate.Left, txtHCloseDate.Top + txtHCloseDate.Height), new Point(txtHCloseDate.Left + txtHCloseDate.Width, txtHCloseDate.Top + txtHCloseDate.Height));
+            p.Dispose();
+            g.Dispose();
         }
         private void Sub_ControlLocation()
         {
@@ -522,6 +524,7 @@ namespace BLL
                     Sub_LrtextStatus(true);
                     grdStatus = true;
                     pic1.Visible = false;
+                    if (pic1.Image != null) pic1.Image.Dispose();
                     pic1.Image = null;
                     break;
                 case ClsPub.Enum_BillStatus.修改://翻阅，打印行数改变时
@@ -534,6 +537,7 @@ namespace BLL
                     Sub_LrtextStatus(true);
                     grdStatus = true;
                     pic1.Visible = false;
+                    if (pic1.Image != null) pic1.Image.Dispose();
                     pic1.Image = null;
                     if (txtHCloseMan.Text.Trim() != "")
                     {
