@@ -48,10 +48,10 @@ namespace Tests
             string sUser = Sheet.NewKey("tian'e");
             Assert.Equal(new[] { "您没有[Xt_CheckExtend_Check]的权限!" },
                 Sheet.Messages(() => Assert.False(ClsPub.Security_Log("Xt_CheckExtend_Check", 1, true, sUser))));
-            Sheet.Exec("Insert into Xt_UserRight (HUser,HRight) values ('" + sUser.Replace("'", "''") + "','Xt_CheckExtend_Check')");
+            Sheet.Exec("Insert into Xt_UserRight (HUser,HRight) values (@p0,'Xt_CheckExtend_Check')", sUser);
             Assert.Empty(Sheet.Messages(() => Assert.True(ClsPub.Security_Log("Xt_CheckExtend_Check", 1, true, sUser))));
 
-            DataTable oLog = Sheet.Query("Select * from Xt_SystemLog Where Userid='" + sUser.Replace("'", "''") + "' Order by ID");
+            DataTable oLog = Sheet.Query("Select * from Xt_SystemLog Where Userid=@p0 Order by ID", sUser);
             Assert.Equal(2, oLog.Rows.Count);
             Assert.Equal("Xt_CheckExtend_Check", oLog.Rows[0]["WorkList"]);
             Assert.Equal("拒绝", oLog.Rows[0]["State"]);

@@ -21,18 +21,18 @@ namespace Tests
             return sPrefix + Guid.NewGuid().ToString("N").Substring(0, 10);
         }
 
-        public static DataTable Query(string sSQL)
+        public static DataTable Query(string sSQL, params object[] oValues)
         {
             string sInfo = "";
-            DataSet ds = new ClsCN().RunProcReturn(sSQL, "T", ref sInfo);
+            DataSet ds = new ClsCN().RunProcReturn(sSQL, "T", ref sInfo, oValues);
             Assert.True(ds != null, sInfo);
             return ds.Tables[0];
         }
 
-        public static void Exec(string sSQL)
+        public static void Exec(string sSQL, params object[] oValues)
         {
             string sInfo = "";
-            Assert.True(new ClsCN().RunProc(sSQL, ref sInfo), sInfo);
+            Assert.True(new ClsCN().RunProc(sSQL, ref sInfo, oValues), sInfo);
         }
 
         public static string ServerDate()

@@ -38,7 +38,7 @@ namespace Tests
             Assert.False(Sheet.Enabled(oFrm, "sh"));
             oFrm.Close();
 
-            Sheet.Exec("Insert into Gy_Customer (HNumber,HName) values ('" + sCus + "''A','华东机电')");
+            Sheet.Exec("Insert into Gy_Customer (HNumber,HName) values (@p0,'华东机电')", sCus + "'A");
             oFrm = Sheet.Open("张三", sOrder, sCus + "'A", "2026-12-31");
             Assert.Equal("华东机电", Sheet.Text(oFrm, "txtHCusName"));
             oFrm.Close();
