@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    //The sheet's jobs, each through the form as a user runs it
+    //What a user does with the sheet, each through the form as the user runs it
     public class SheetTests
     {
         readonly string sCus = Sheet.NewKey("C");

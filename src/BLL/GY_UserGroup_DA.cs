@@ -48,7 +48,7 @@ namespace BLL
 			try
 			{
 				omodel = new ClsGy_UserGroup_Model();
-				omodel.GroupID = Convert.ToInt64((DS.Tables[0].Rows[0]["GroupID"]));
+				omodel.GroupID = Convert.ToInt64(DS.Tables[0].Rows[0]["GroupID"]);
 				omodel.GroupName = DS.Tables[0].Rows[0]["GroupName"].ToString().Trim();
 				return true;
 			}
