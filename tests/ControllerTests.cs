@@ -28,7 +28,7 @@ namespace Tests
         {
             ClsPub.CurUserName = "tian'e";
             string sInfo = "";
-            Sheet.Exec("Delete from Xt_CheckExtend Where HBillNo like 'zzz''NAV%'");
+            Sheet.Exec("Delete from Xt_CheckExtend Where HBillNo like @p0", "zzz'NAV%");
             long lID = Add("zzz'NAV1").omodel.HItemID;
             Add("zzz'NAV2");
             Add("zzz'NAV3");
